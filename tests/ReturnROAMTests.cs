@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -40,6 +41,25 @@ namespace CheckInCheckOutROAM.Tests
             form.Show();
             Assert.Equal(DateTime.Today, find<DateTimePicker>("dateMonthOfRelease").Value.Date);
             Assert.Equal(new object[] { "dorvetec-d", "dorvetec-e", "dorvetec-n" }, find<ComboBox>("comboLicense").Items.Cast<object>());
+        }
+
+        [Fact]
+        public void SettingsCleanupDropsEveryRoamLineAndKeepsTheRest()
+        {
+            File.WriteAllLines("Dorvetec.Settings", new[] { "Server=host", "Roam=1", "NoEquals", "RoamedLicense=dorvetec-d", "RoamDays=5", "Roam=2", "Last=x=y" });
+            typeof(ReturnROAM).GetMethod("fixSettingsFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            Assert.Equal(new[] { "Server=host", "NoEquals", "RoamDays=5", "Last=x=y" }, File.ReadAllLines("Dorvetec.Settings"));
+        }
+
+        [Fact]
+        public void LicenseWithASpaceStartsNoClient()
+        {
+            File.WriteAllText("Dorvetec.Settings", "Roam=1\n");
+            form.Show();
+            find<ComboBox>("comboLicense").Text = "dorvetec d";
+            // No client is on PATH here, so starting one would throw out of the click.
+            find<Button>("buttonReturnRoam").PerformClick();
+            Assert.Equal("Roam=1\n", File.ReadAllText("Dorvetec.Settings"));
         }
     }
 }
