@@ -66,13 +66,17 @@ namespace CheckInCheckOutROAM
             process.Start();
 
             // The client's standard input is redirected and fed a few characters, presumably so
-            // any prompt it reads does not wait on the console; the stream is never closed, so a
-            // client reading to end of input could block.
+            // any prompt it reads does not wait on the console; the stream is closed only once the
+            // client has exited, so a client reading to end of input could block.
             process.StandardInput.Write("abc");
             // Gets the output from rlmclient.exe.
             string output = process.StandardOutput.ReadToEnd();
 
             process.WaitForExit();
+            // Disposing the process alone leaves its redirected pipes open, so each is closed here.
+            process.StandardInput.Dispose();
+            process.StandardOutput.Dispose();
+            process.Dispose();
 
             MessageBox.Show(output);
             // Success is judged only by this exact text in the client's output; a changed message
